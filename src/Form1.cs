@@ -79,9 +79,13 @@ namespace test02
             this.Controls.Remove(tabControl1);
             treeView1.Nodes.Clear();
             this.Controls.Remove(treeView1);
+            // menuStrip1 is removed too, so that AddTab or AddTree adds it back after the view. Mono's
+            // Controls.Add leaves a control that is already there where it was.
+            this.Controls.Remove(menuStrip1);
             if (tabmode)
             {
                 AddTab(path);
+                tabControl1_SelectedIndexChanged(tabControl1, EventArgs.Empty);//最初のタブのフォルダを右クリックメニューに
                 this.MouseWheel += new MouseEventHandler(Form1_MouseWheel);
             }
             else
@@ -100,7 +104,7 @@ namespace test02
                 {
                     // The tab title is the last path segment of the folder. Name keeps the full
                     // path, and list_Click uses that path to build the file path.
-                    string dirname = dirlist[i].Substring(dirlist[i].LastIndexOf("\\") + 1);
+                    string dirname = Path.GetFileName(dirlist[i]);
                     TabPage TP = new TabPage(dirname);
                     tabControl1.TabPages.Add(TP);
                     TP.Anchor = AnchorStyles.Right;
@@ -153,7 +157,7 @@ namespace test02
             string[] dirlist = Directory.GetDirectories(path);
             for (int i = 0; i < dirlist.Length; i++)
             {
-                string dirname = dirlist[i].Substring(dirlist[i].LastIndexOf("\\") + 1);
+                string dirname = Path.GetFileName(dirlist[i]);
                 treeView1.Nodes.Add(dirname);
                 treeView1.Nodes[i].Name = dirlist[i];
                 treeView1.Nodes[i].ImageIndex = 0;
@@ -197,7 +201,7 @@ namespace test02
             int i = 0;
             for (; i < dirlist.Length; i++)
             {
-                string dirname = dirlist[i].Substring(dirlist[i].LastIndexOf("\\") + 1);
+                string dirname = Path.GetFileName(dirlist[i]);
                 cDir = Node.Nodes.Add(dirname);
                 cDir.Name = dirlist[i];
                 cDir.ImageIndex = 0;
@@ -496,6 +500,7 @@ namespace test02
             }
             //デスクトップの座標
             this.Location = Settings.Default.DesktopLocation;
+            this.ClientSize = Settings.Default.FormSize;
             chkDeskTopLocation();//デスクトップからはみ出していたら中央に移動させる
             //itemが存在しない場合は新規作成する
             chkItemsFile();
