@@ -25,6 +25,7 @@ namespace test02
         {
             new ItemClass().WriteIni("Item" + itemNo, "Name", textBox1.Text);
             owner.AddTSM();
+            this.DialogResult = DialogResult.OK;
         }
 
         private void Form2_FormClosed(object sender, FormClosedEventArgs e)

@@ -33,6 +33,7 @@ namespace test02
             Settings.Default.Save();
             owner.Opacity = Settings.Default.Opacity;
             owner.TabOrTree(Settings.Default.LoadingDir, Settings.Default.TabMode);
+            this.DialogResult = DialogResult.OK;
         }
 
         private void Form3_FormClosed(object sender, FormClosedEventArgs e)

@@ -24,11 +24,11 @@ namespace test02
                 Settings.Default.Key = textBox1.Text;
                 Settings.Default.Save();
                 MessageBox.Show("登録しました。\r\n次回の起動から有効になります。", this.Text);
+                this.DialogResult = DialogResult.OK;
             }
             else
             {
                 MessageBox.Show("登録キーが正しくありません。", this.Text);
-                this.DialogResult = DialogResult.None;
             }
         }
 
