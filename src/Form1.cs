@@ -261,12 +261,11 @@ namespace test02
         //クリップボードに登録したテキスト内の<Item(数字)>を置換する
         private void LoadText2Clip(string txtpath)
         {
-            string cbText;
             try{
                 // GetDataObject() yields null when the clipboard is empty, and GetData null when it
                 // holds no text. Mono gives "?" for each non-Latin character of "Text" that this
                 // program put there itself, so the Unicode form is read.
-                cbText = (string)Clipboard.GetDataObject().GetData(DataFormats.UnicodeText);
+                string cbText = (string)Clipboard.GetDataObject().GetData(DataFormats.UnicodeText);
                 string num;
                 //エンコードを固定するかどうか
                 if (Settings.Default.TextEncord == 0)
