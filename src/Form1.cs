@@ -85,7 +85,8 @@ namespace test02
             if (tabmode)
             {
                 AddTab(path);
-                tabControl1_SelectedIndexChanged(tabControl1, EventArgs.Empty);//最初のタブのフォルダを右クリックメニューに
+                if (tabControl1.TabCount > 0)
+                    tabControl1_SelectedIndexChanged(tabControl1, EventArgs.Empty);//最初のタブのフォルダを右クリックメニューに
                 this.MouseWheel += new MouseEventHandler(Form1_MouseWheel);
             }
             else
