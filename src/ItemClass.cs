@@ -53,11 +53,14 @@ namespace test02
             return lines[itemNo - 1];
         }
 
+        //items.smの行。このインスタンスで最初に使う時に一度だけ読む(AddTSMは200回LoadIniを呼ぶ)
+        List<string> lines;
+
         private List<string> ReadLines()
         {
-            if (!File.Exists(filepath))
-                return new List<string>();
-            return new List<string>(File.ReadAllLines(filepath, enc));
+            if (lines == null)
+                lines = File.Exists(filepath) ? new List<string>(File.ReadAllLines(filepath, enc)) : new List<string>();
+            return lines;
         }
 
         //keyの行番号を返す。ない時は-1。endにはsectionの最後の行の次の行番号(sectionがない時は-1)
