@@ -117,6 +117,9 @@ namespace test02
                     LB.Name = dirlist[i];
                     LB.ContextMenuStrip = contextMenuStrip1;
                     AddListItem(dirlist[i], LB);
+                    // AddListItem restarts on an unreadable folder, and the closed form lists no more.
+                    if (IsDisposed)
+                        return;
                 } 
                 // menuStrip1 is added after the filled view so that docking gives it the top strip
                 // and the view fills the rest.
@@ -124,6 +127,10 @@ namespace test02
                 Controls.Add(menuStrip1);
             }
             catch (IOException)
+            {
+                Restart();
+            }
+            catch (UnauthorizedAccessException)
             {
                 Restart();
             }
@@ -155,7 +162,21 @@ namespace test02
         public void AddTree(string path)
         {
             //ディレクトリのみループ
-            string[] dirlist = Directory.GetDirectories(path);
+            string[] dirlist;
+            try
+            {
+                dirlist = Directory.GetDirectories(path);
+            }
+            catch (IOException)
+            {
+                Restart();
+                return;
+            }
+            catch (UnauthorizedAccessException)
+            {
+                Restart();
+                return;
+            }
             for (int i = 0; i < dirlist.Length; i++)
             {
                 string dirname = Path.GetFileName(dirlist[i]);
@@ -170,6 +191,7 @@ namespace test02
                 catch (UnauthorizedAccessException)
                 {
                     Restart();
+                    return;
                 }
             }
             Controls.Add(treeView1);
@@ -234,7 +256,7 @@ namespace test02
     #region その他
         private string chkFilename(string str)
         {
-            string repl = str.Replace(".txt","");
+            string repl = Path.GetFileNameWithoutExtension(str);
             return repl;
         }
     #endregion
@@ -524,6 +546,9 @@ namespace test02
             // Focus goes to the tab control so the wheel event is not consumed by the list box
             // inside the page.
             tabControl1.Focus();
+            // A loading folder without subfolders gives no tab to switch to.
+            if (tabControl1.TabCount == 0)
+                return;
             if (e.Delta < 0)
             {
                 // Scrolling down past the last tab wraps to the first.

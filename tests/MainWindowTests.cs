@@ -25,7 +25,7 @@ namespace test02.Tests
         }
 
         [Fact]
-        public void MouseWheelWrapsPastTheLastAndFirstTab()
+        public void MouseWheelWrapsPastTheLastAndFirstTabAndPassesOverNoTabs()
         {
             Start();
             TabControl tabs = Field<TabControl>("tabControl1");
@@ -34,6 +34,11 @@ namespace test02.Tests
             Assert.Equal(0, tabs.SelectedIndex);
             Raise(form, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 0, 0, 120));
             Assert.Equal(1, tabs.SelectedIndex);
+            // b/c has no subfolders, so there is no tab to switch to.
+            form.TabOrTree(Path.Combine(dir, "b", "c"), true);
+            Raise(form, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 0, 0, -120));
+            Raise(form, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 0, 0, 120));
+            Assert.Equal(0, tabs.TabCount);
         }
 
         [Fact]
