@@ -303,7 +303,7 @@ namespace test02
                 }
                 // Any caught exception below returns before SetText, so the clipboard keeps its
                 // previous contents.
-                Clipboard.SetText(RelpaceAll(cbText, num));
+                Clipboard.SetText(ReplaceAll(cbText, num));
             }
             catch (ArgumentNullException)//何もないとき
             {
@@ -324,7 +324,7 @@ namespace test02
         }
             
         //正規表現で見つけたらItemを置き換える
-        private string RelpaceAll(string CBstr, string Sentence)
+        private string ReplaceAll(string CBstr, string Sentence)
         {
             string Pattern;
             //<Item(数字)>
