@@ -289,21 +289,21 @@ namespace test02
                 // holds no text. Mono gives "?" for each non-Latin character of "Text" that this
                 // program put there itself, so the Unicode form is read.
                 string cbText = (string)Clipboard.GetDataObject().GetData(DataFormats.UnicodeText);
-                string num;
+                string sentence;
                 //エンコードを固定するかどうか
                 if (Settings.Default.TextEncord == 0)
-                    num = GetEncord( txtpath);
+                    sentence = GetEncord( txtpath);
                 else
                 {
                     // A TextEncord of 0 means the encoding is detected per file. Any other value
                     // is used as a code page number.
                     StreamReader srtmp = new StreamReader(txtpath, Encoding.GetEncoding(Settings.Default.TextEncord));
-                    num = srtmp.ReadToEnd();
+                    sentence = srtmp.ReadToEnd();
                     srtmp.Close();
                 }
                 // Any caught exception below returns before SetText, so the clipboard keeps its
                 // previous contents.
-                Clipboard.SetText(ReplaceAll(cbText, num));
+                Clipboard.SetText(ReplaceAll(cbText, sentence));
             }
             catch (ArgumentNullException)//何もないとき
             {
