@@ -144,8 +144,7 @@ namespace test02
                 string[] files = System.IO.Directory.GetFiles(dir, "*.txt");
                 foreach (string file in files)
                 {
-                    string path = file;
-                    System.IO.FileInfo fi = new System.IO.FileInfo(path);
+                    System.IO.FileInfo fi = new System.IO.FileInfo(file);
                     //拡張子なしのファイル名を取得
                     string fname = fi.Name;
                     string fn = chkFilename(fname);
@@ -256,8 +255,7 @@ namespace test02
     #region その他
         private string chkFilename(string str)
         {
-            string repl = Path.GetFileNameWithoutExtension(str);
-            return repl;
+            return Path.GetFileNameWithoutExtension(str);
         }
     #endregion
 
