@@ -489,7 +489,7 @@ namespace test02
             int puiListSize = 10;
             MultiLanguage.tagDetectEncodingInfo[] lpEncoding = new MultiLanguage.tagDetectEncodingInfo[puiListSize];
 
-            // First select encoding with MultiLanguaguage
+            // First select encoding with MultiLanguage
             int size = sbyts.Length;
             // The first byte is passed by ref as the buffer start. An empty file throws
             // IndexOutOfRangeException here, and GetEncord then returns an empty string.
